@@ -26,14 +26,14 @@ namespace EldaZa.Nobiokun
         /// Each value goes through its property setter, so a PropertyChanged event fires per field;
         /// no handler can be attached yet during construction, so nothing is raised here.
         /// </summary>
-        public MeasurementData(string _no, string _userItem1, string _userItem2, string _userItem3, string _height, string _weight)
+        public MeasurementData(string no, string userItem1, string userItem2, string userItem3, string height, string weight)
         {
-            No = _no;
-            UserItem1 = _userItem1;
-            UserItem2 = _userItem2;
-            UserItem3 = _userItem3;
-            Height = _height;
-            Weight = _weight;
+            No = no;
+            UserItem1 = userItem1;
+            UserItem2 = userItem2;
+            UserItem3 = userItem3;
+            Height = height;
+            Weight = weight;
         }
         public string No
         {
